@@ -164,8 +164,13 @@ namespace Birthday_Simulator.Tests
                 Form_cp screen = forms.OfType<Form_cp>().SingleOrDefault();
                 if (main == null)
                     return;
-                if (++ticks > 100 || seen.Count == 2)
+                if (++ticks > 100)
+                    (screen ?? main).Close();
+                else if (screen == null && seen.Count == 2)
+                {
+                    seen.Add("Form1 again");
                     main.Close();
+                }
                 else if (screen != null && seen.Count == 1)
                 {
                     seen.Add("Form_cp over " + screen.Owner?.Name);
@@ -180,7 +185,7 @@ namespace Birthday_Simulator.Tests
             }, () => typeof(Form1).Assembly.GetType("Birthday_Simulator.Program")
                 .GetMethod("Main", BindingFlags.NonPublic | BindingFlags.Static).Invoke(null, null));
 
-            Assert.Equal(new[] { "Form1", "Form_cp over Form1" }, seen);
+            Assert.Equal(new[] { "Form1", "Form_cp over Form1", "Form1 again" }, seen);
         }
     }
 }
