@@ -93,7 +93,6 @@ namespace Birthday_Simulator
                         st.Start();
 
                         int p, t;
-                        long bd_all;
 
                         string file_name, command_name = "人数期vs期待値(mode_c)";
                         // Example: pmin 2, pmax 100, trial 10000, 365 days gives
@@ -149,16 +148,14 @@ namespace Birthday_Simulator
                             for (t = 1; t <= trial; t++)
                             {
                                 int l;
-                                int ld = year_c;
                                 // A fresh zeroed array per trial keeps counts from carrying over.
-                                int[] day_c = new int[ld];
+                                int[] day_c = new int[year_c];
                                 //--------
                                 int i;
-                                int lp = p;
 
                                 if (year_c == 365)
                                 {
-                                    for (i = 1; i <= lp; i++)
+                                    for (i = 1; i <= p; i++)
                                     {
                                         // Next(365) gives 0..364, so r_ca is 1..365 and r_ca - 1
                                         // is a valid index.
@@ -168,7 +165,7 @@ namespace Birthday_Simulator
                                 }
                                 else if (year_c == 366)
                                 {
-                                    for (i = 1; i <= lp; i++)  //誕生日判定    //生まれた日に＋１  
+                                    for (i = 1; i <= p; i++)  //誕生日判定    //生まれた日に＋１  
                                     {
                                         // Next(1461) gives 0..1460, and dividing by 4 gives
                                         // 0..365. Values 0..364 each come from four draws, but 365
@@ -181,7 +178,7 @@ namespace Birthday_Simulator
                                 }
                                 //-----------
                                 long c = 0;//条件を満たす人数
-                                for (l = 0; l < ld; l++)
+                                for (l = 0; l < year_c; l++)
                                 {
                                     if (day_c[l] >= b_people)//day_c[1]=1月２日
                                     {//人数より誕生日同じ日が多い時に１をプラス
@@ -194,8 +191,7 @@ namespace Birthday_Simulator
                                 {
                                     bd_c_f++;//ペアがある回数
                                 }
-                                bd_all = c;
-                                bd_c = bd_c + bd_all;
+                                bd_c = bd_c + c;
                                 //-------------ペアのあるなしを判定
                                 if (day_c[0] >= b_people)//1月１日が同じ誕生日の人数が指定した人数以上
                                 {
