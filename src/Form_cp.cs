@@ -221,14 +221,14 @@ namespace Birthday_Simulator
                             // This is the mean of qualifying days per trial. Example: bd_c 5000
                             // over 10000 trials gives 0.5. trial is at least 1, so there is no
                             // division by zero.
-                            bd_cn = (double)bd_c / (double)trial;
-                            bd_cp = (double)bd_c_f / (double)trial * 100.0;
-                            bd_cpn = (double)bd_create / (double)trial * 100.0;
-                            bd_c2n = (double)bd_create2 / (double)trial * 100.0;
+                            bd_cn = (double)bd_c / trial;
+                            bd_cp = (double)bd_c_f / trial * 100.0;
+                            bd_cpn = (double)bd_create / trial * 100.0;
+                            bd_c2n = (double)bd_create2 / trial * 100.0;
                             // bd_c_f365 and bd_c2 stay 0 in 365 mode and are only written when
                             // year_c is 366.
-                            bd_cp365 = (double)bd_c_f365 / (double)trial * 100.0;
-                            bd_c2n365 = (double)bd_c2 / (double)trial * 100.0;
+                            bd_cp365 = (double)bd_c_f365 / trial * 100.0;
+                            bd_c2n365 = (double)bd_c2 / trial * 100.0;
                             // Doubles are turned to text with the current culture, so the decimal
                             // separator follows system settings.
                             sw.Write(p + "\t" + bd_cn + "\t" + bd_cp + "\t" + bd_cpn + "\t" + bd_c2n + "\t");
@@ -249,7 +249,7 @@ namespace Birthday_Simulator
                         textBox1.Text = sr1.ReadToEnd();
                         sr1.Close();
 
-                        MessageBox.Show("結果は" + Convert.ToString(file_name) + "に保存されました");
+                        MessageBox.Show("結果は" + file_name + "に保存されました");
                     }
                 }//pの下限が2以上
             }
