@@ -139,11 +139,11 @@ namespace Birthday_Simulator
                         // One Random serves every trial, so all draws come from one sequence.
                         for (p = pmin; p <= pmax; p++)
                         {
-                            long bd_c = 0, bd_create = 0;//期待値、１月１日確率
+                            long bd_c = 0, bd_c_jan1 = 0;//期待値、１月１日確率
 
                             long bd_c_f = 0, bd_c_f365 = 0;//ペア確率、うるう年の２月２９日確率
 
-                            long bd_c2 = 0, bd_create2 = 0;//自分と同じ誕生日確率
+                            long bd_c2_feb29 = 0, bd_c2_jan1 = 0;//自分と同じ誕生日確率
 
                             for (t = 1; t <= trial; t++)
                             {
@@ -195,12 +195,12 @@ namespace Birthday_Simulator
                                 //-------------ペアのあるなしを判定
                                 if (day_c[0] >= b_people)//1月１日が同じ誕生日の人数が指定した人数以上
                                 {
-                                    bd_create++;
+                                    bd_c_jan1++;
                                 }
                                 //ここから　自分と同じ誕生日
                                 if (day_c[0] >= b_people - 1)//自分と同じ誕生日判定（含むので-1した）
                                 {
-                                    bd_create2++;
+                                    bd_c2_jan1++;
                                 }
                                 if (year_c == 366)//うるう年
                                 {
@@ -213,7 +213,7 @@ namespace Birthday_Simulator
                                     //ここから　自分と同じ誕生日
                                     if (day_c[day_c.Length - 1] >= b_people - 1)    //自分と同じ誕生日判定（含むので-1した）
                                     {
-                                        bd_c2++;
+                                        bd_c2_feb29++;
                                     }
                                 }
                             }
@@ -223,12 +223,12 @@ namespace Birthday_Simulator
                             // division by zero.
                             bd_cn = (double)bd_c / trial;
                             bd_cp = (double)bd_c_f / trial * 100.0;
-                            bd_cpn = (double)bd_create / trial * 100.0;
-                            bd_c2n = (double)bd_create2 / trial * 100.0;
-                            // bd_c_f365 and bd_c2 stay 0 in 365 mode and are only written when
+                            bd_cpn = (double)bd_c_jan1 / trial * 100.0;
+                            bd_c2n = (double)bd_c2_jan1 / trial * 100.0;
+                            // bd_c_f365 and bd_c2_feb29 stay 0 in 365 mode and are only written when
                             // year_c is 366.
                             bd_cp365 = (double)bd_c_f365 / trial * 100.0;
-                            bd_c2n365 = (double)bd_c2 / trial * 100.0;
+                            bd_c2n365 = (double)bd_c2_feb29 / trial * 100.0;
                             // Doubles are turned to text with the current culture, so the decimal
                             // separator follows system settings.
                             sw.Write(p + "\t" + bd_cn + "\t" + bd_cp + "\t" + bd_cpn + "\t" + bd_c2n + "\t");
