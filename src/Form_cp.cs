@@ -225,8 +225,8 @@ namespace Birthday_Simulator
                             bd_cp = (double)bd_c_f / trial * 100.0;
                             bd_cpn = (double)bd_c_jan1 / trial * 100.0;
                             bd_c2n = (double)bd_c2_jan1 / trial * 100.0;
-                            // bd_c_f365 and bd_c2_feb29 stay 0 in 365 mode and are only written when
-                            // year_c is 366.
+                            // bd_c_f365 and bd_c2_feb29 stay 0 in 365 mode and are only written
+                            // when year_c is 366.
                             bd_cp365 = (double)bd_c_f365 / trial * 100.0;
                             bd_c2n365 = (double)bd_c2_feb29 / trial * 100.0;
                             // Doubles are turned to text with the current culture, so the decimal
